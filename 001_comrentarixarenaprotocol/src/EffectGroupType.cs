@@ -1,0 +1,57 @@
+namespace com.rentarix.arena.protocol {
+  /// <summary>
+  /// 7, 16 and 19 are unused numbers. Keep them unused rather than shifting the later codes.
+  /// </summary>
+  public enum EffectGroupType {
+    DEFAULT = 0,
+    MOVEMENT_GROUP = 1,
+    MOVEMENT_PART = 2,
+    MOVEMENT_COST = 3,
+    MOVEMENT_TACKLE_DIE_ROLL = 4,
+    MOVEMENT_DODGE_DIE_ROLL = 5,
+    MOVEMENT_TACKLE_DODGE = 6,
+    PLACEMENT_START_GROUP = 8,
+    PLACEMENT_END_GROUP = 9,
+    SPELL_COST = 10,
+    SPELL_MAIN_EFFECT = 11,
+    SPELL_SECONDARY_EFFECT = 12,
+    SPELL_CAST_GROUP = 13,
+    SPELL_ATTACKER_DIE_ROLL = 14,
+    SPELL_DEFENDER_DIE_ROLL = 15,
+    SPELL_DEFENSE = 17,
+    SPELL_CUTSCENE = 18,
+    ACTION_COST = 20,
+    PHASE_CHANGE_GROUP = 25,
+    FIGURE_DEATH_GROUP = 30,
+    FIGURE_DYING_GROUP = 31,
+    /// <summary>
+    /// Group codes fall into blocks of tens: 40s for ephemeral effects, 50s and 60s for kamas, GG
+    /// and demonic rewards. Later codes run on past 66 in order.
+    /// </summary>
+    EPHEMERAL_ACTIVATION = 40,
+    EPHEMERAL_DEACTIVATION = 41,
+    KAMA_PICKUP = 50,
+    KAMA_GAIN_BY_STRAIN = 51,
+    GG_PURCHASE = 52,
+    GG_LOSS_BY_DOUBLE = 53,
+    GG_STEAL_BY_DEATH = 54,
+    STRAIN_DIE_ALLOCATION_GROUP = 55,
+    ATTRIBUTE_RESET_ADJUSTMENTS = 56,
+    DEMONIC_REWARD_INITIALISATION = 57,
+    DEMONIC_REWARD_PURCHASE_GROUP = 58,
+    DEMONIC_REWARD_TYPE_GROUP = 59,
+    DEMONIC_REWARD_UNVEILING_GROUP = 60,
+    DEMONIC_REWARD_ATTRIBUTION_GROUP = 61,
+    DEMONIC_REWARD_ACTIVATION_GROUP = 62,
+    DEMONIC_REWARD_DISCARD_GROUP = 63,
+    DEMONIC_REWARD_SPELL_CAST_GROUP = 64,
+    DEMONIC_REWARD_GAIN_GROUP = 65,
+    GG_STEAL_SECONDARY_EFFECT = 66,
+    EPHEMERAL_ABILITY_CHANGE = 67,
+    TARGET_USAGE = 68,
+    OBJECTIVE_EFFECT = 69,
+    OBJECTIVE_ACTION_GROUP = 70,
+    CRATE_BONUS_GROUP = 71,
+    ERROR_GROUP = 72,
+  }
+}

@@ -1,0 +1,67 @@
+namespace com.rentarix.arena.protocol {
+  /// <summary>
+  /// Tags start at 4, so 1 to 3 are unused. The 10000 block is kept apart from the class and
+  /// faction tags below 56.
+  /// </summary>
+  public enum FigureTag {
+    STEAMER = 4,
+    SADIDA = 5,
+    BROTHERHOOD_OF_THE_TOFU = 6,
+    CRA = 7,
+    XELOR = 8,
+    IOP = 9,
+    ENUTROF = 10,
+    ELIATROPE = 11,
+    ZOBAL = 12,
+    ROUBLARD = 13,
+    SACRIEUR = 14,
+    SRAM = 15,
+    ENIRIPSA = 16,
+    KNIGHT = 17,
+    TORMENTATOR = 18,
+    PUDDLY = 19,
+    KING_OF_THE_ROBOMATS = 20,
+    ECAFLIP = 21,
+    OSAMODAS = 22,
+    POSSESSED = 23,
+    BOSS = 24,
+    VIGILANTE = 25,
+    TEST = 26,
+    VILLAIN = 27,
+    TERMINATOT = 28,
+    ULTIMATE = 29,
+    MULTIMAN = 30,
+    OUGINAK = 31,
+    BANDIT = 32,
+    PANDAWA = 33,
+    FECA = 34,
+    DRAGON = 35,
+    TOFUFAMILY = 36,
+    BOUFTOUFAMILY = 37,
+    DEMON = 38,
+    GOBBOWLER = 39,
+    VAMPYRE = 40,
+    OGRE = 41,
+    WILD = 42,
+    KANNIBALL = 43,
+    DREGGON = 44,
+    CHAFER = 45,
+    PIWATE = 46,
+    MINOTOR = 47,
+    ALCHEMIST = 48,
+    SHADOW = 49,
+    HUPPERMAGE = 50,
+    BRAKMAR_TAG = 51,
+    BONTA_TAG = 52,
+    SPECTER = 53,
+    SHUSHU = 54,
+    CONTROLLED = 55,
+    /// <summary>
+    /// Tags 10000 and above stand apart from the sequential block. New ordinary tags continue from
+    /// 56.
+    /// </summary>
+    HORDEMON = 10000,
+    TOMBE = 10001,
+    TOTEM = 10002,
+  }
+}

@@ -1,0 +1,3 @@
+namespace com.rentarix.arena.protocol {
+
+}
