@@ -24,6 +24,7 @@ internal static class Program {
     Print("login (004) VersionMessage", VersionMessage.ParseDelimitedFrom(stream));
     Print("catalog (002) FigureTypeData", FigureTypeData.CreateBuilder().MergeDelimitedFrom(stream).BuildParsed());
     Print("collection (003) PlayerFigureCollectionData", PlayerFigureCollectionData.ParseDelimitedFrom(stream));
+    SteamPart.Run();
   }
 
   internal static void Print(string title, Google.ProtocolBuffers.IMessageLite message) {
