@@ -34,7 +34,7 @@ namespace com.rentarix.arena.protocol {
 
     public const int ElementFieldNumber = 1;
     private bool hasElement;
-    private global::com.rentarix.krosmoz.data.Element element_ = global::com.rentarix.krosmoz.data.Element.NONE;
+    private global::com.rentarix.krosmoz.data.Element element_ = global::com.rentarix.krosmoz.data.Element.AIR;
     public bool HasElement {
       get { return hasElement; }
     }
@@ -56,7 +56,7 @@ namespace com.rentarix.arena.protocol {
 
     /// <summary>
     /// Element is required, so a message without it is not initialized even though Element reads
-    /// back as NONE.
+    /// back as AIR.
     /// </summary>
     public override bool IsInitialized {
       get {
@@ -99,8 +99,8 @@ namespace com.rentarix.arena.protocol {
     public override bool Equals(object obj) {
       LifeModificationDetails other = obj as LifeModificationDetails;
       if (other == null) return false;
-      // Presence is checked first. An Element set to NONE is not equal to an unset Element,
-      // although both read back as NONE.
+      // Presence is checked first. An Element set to AIR is not equal to an unset Element,
+      // although both read back as AIR.
       if (hasElement != other.hasElement || (hasElement && !element_.Equals(other.element_))) return false;
       return true;
     }
@@ -313,7 +313,7 @@ namespace com.rentarix.arena.protocol {
         PrepareBuilder();
         result.hasElement = false;
         // Restores NONE and drops presence, so the field is omitted when written.
-        result.element_ = global::com.rentarix.krosmoz.data.Element.NONE;
+        result.element_ = global::com.rentarix.krosmoz.data.Element.AIR;
         return this;
       }
     }

@@ -81,7 +81,7 @@ namespace com.rentarix.arena.protocol {
       get { return krozRewards_ ?? global::com.rentarix.arena.protocol.KrozRewardData.DefaultInstance; }
     }
     
-    public pbc::IList<global::com.rentarix.arena.protocol.BoardData> BoardsList {
+    public scg::IList<global::com.rentarix.arena.protocol.BoardData> BoardsList {
       get { return boards_; }
     }
     /// <summary>
@@ -96,7 +96,7 @@ namespace com.rentarix.arena.protocol {
       return boards_[index];
     }
     
-    public pbc::IList<global::com.rentarix.arena.protocol.MatchDefinition> MatchDefinitionsList {
+    public scg::IList<global::com.rentarix.arena.protocol.MatchDefinition> MatchDefinitionsList {
       get { return matchDefinitions_; }
     }
     private pbc::PopsicleList<global::com.rentarix.arena.protocol.MatchDefinition> matchDefinitions_ = new pbc::PopsicleList<global::com.rentarix.arena.protocol.MatchDefinition>();
@@ -107,7 +107,7 @@ namespace com.rentarix.arena.protocol {
       return matchDefinitions_[index];
     }
     
-    public pbc::IList<global::com.rentarix.arena.protocol.TeamCompositionConstraints> TeamCompositionConstraintsList {
+    public scg::IList<global::com.rentarix.arena.protocol.TeamCompositionConstraints> TeamCompositionConstraintsList {
       get { return teamCompositionConstraints_; }
     }
     private pbc::PopsicleList<global::com.rentarix.arena.protocol.TeamCompositionConstraints> teamCompositionConstraints_ = new pbc::PopsicleList<global::com.rentarix.arena.protocol.TeamCompositionConstraints>();
@@ -118,7 +118,7 @@ namespace com.rentarix.arena.protocol {
       return teamCompositionConstraints_[index];
     }
     
-    public pbc::IList<global::com.rentarix.arena.protocol.RuleData> RulesList {
+    public scg::IList<global::com.rentarix.arena.protocol.RuleData> RulesList {
       get { return rules_; }
     }
     private pbc::PopsicleList<global::com.rentarix.arena.protocol.RuleData> rules_ = new pbc::PopsicleList<global::com.rentarix.arena.protocol.RuleData>();
@@ -129,7 +129,7 @@ namespace com.rentarix.arena.protocol {
       return rules_[index];
     }
     
-    public pbc::IList<global::com.rentarix.arena.protocol.ObjectiveData> ObjectivesList {
+    public scg::IList<global::com.rentarix.arena.protocol.ObjectiveData> ObjectivesList {
       get { return objectives_; }
     }
     private pbc::PopsicleList<global::com.rentarix.arena.protocol.ObjectiveData> objectives_ = new pbc::PopsicleList<global::com.rentarix.arena.protocol.ObjectiveData>();
@@ -140,7 +140,7 @@ namespace com.rentarix.arena.protocol {
       return objectives_[index];
     }
     
-    public pbc::IList<global::com.rentarix.arena.protocol.FigureManifestationData> FigureManifestationsList {
+    public scg::IList<global::com.rentarix.arena.protocol.FigureManifestationData> FigureManifestationsList {
       get { return figureManifestations_; }
     }
     private pbc::PopsicleList<global::com.rentarix.arena.protocol.FigureManifestationData> figureManifestations_ = new pbc::PopsicleList<global::com.rentarix.arena.protocol.FigureManifestationData>();
@@ -151,7 +151,7 @@ namespace com.rentarix.arena.protocol {
       return figureManifestations_[index];
     }
     
-    public pbc::IList<global::com.rentarix.arena.protocol.AchievementData> AchievementsDatasList {
+    public scg::IList<global::com.rentarix.arena.protocol.AchievementData> AchievementsDatasList {
       get { return achievementsDatas_; }
     }
     private pbc::PopsicleList<global::com.rentarix.arena.protocol.AchievementData> achievementsDatas_ = new pbc::PopsicleList<global::com.rentarix.arena.protocol.AchievementData>();
@@ -162,7 +162,7 @@ namespace com.rentarix.arena.protocol {
       return achievementsDatas_[index];
     }
     
-    public pbc::IList<global::com.rentarix.arena.protocol.VariableDefinition> VariablesList {
+    public scg::IList<global::com.rentarix.arena.protocol.VariableDefinition> VariablesList {
       get { return variables_; }
     }
     private pbc::PopsicleList<global::com.rentarix.arena.protocol.VariableDefinition> variables_ = new pbc::PopsicleList<global::com.rentarix.arena.protocol.VariableDefinition>();
@@ -173,7 +173,7 @@ namespace com.rentarix.arena.protocol {
       return variables_[index];
     }
     
-    public pbc::IList<global::com.rentarix.arena.protocol.QuestData> QuestsList {
+    public scg::IList<global::com.rentarix.arena.protocol.QuestData> QuestsList {
       get { return quests_; }
     }
     private pbc::PopsicleList<global::com.rentarix.arena.protocol.QuestData> quests_ = new pbc::PopsicleList<global::com.rentarix.arena.protocol.QuestData>();

@@ -1,6 +1,4 @@
 using pb = global::Google.ProtocolBuffers;
-using com.rentarix.arena.protocol.core.system;
-using com.rentarix.arena.protocol.core.common.data;
 namespace com.rentarix.arena.protocol {
   #region Messages
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -23,7 +21,7 @@ namespace com.rentarix.arena.protocol {
     static PlayerInformationData() {
       // Reading the descriptor forces ArenaData's static initialization to run before this type is
       // used. The comparison result is discarded.
-      object.ReferenceEquals(global::com.rentarix.arena.protocol.arena.data.ArenaData.Descriptor, null);
+      object.ReferenceEquals(global::com.rentarix.arena.protocol.ArenaData.Descriptor, null);
     }
     #endregion
     #region Fields
@@ -37,9 +35,9 @@ namespace com.rentarix.arena.protocol {
     private bool hasNickname;
     private string nickname_ = "";
     private bool hasStats;
-    private global::com.rentarix.arena.protocol.core.common.data.PlayerAnalyticsData stats_;
+    private global::com.rentarix.arena.protocol.PlayerAnalyticsData stats_;
     private bool hasRating;
-    private global::com.rentarix.arena.protocol.core.common.data.PlayerRatingData rating_;
+    private global::com.rentarix.arena.protocol.PlayerRatingData rating_;
     private bool hasAccountType;
     private string accountType_ = "";
     /// <summary>
@@ -69,15 +67,15 @@ namespace com.rentarix.arena.protocol {
     public bool HasStats {
       get { return hasStats; }
     }
-    public global::com.rentarix.arena.protocol.core.common.data.PlayerAnalyticsData Stats {
+    public global::com.rentarix.arena.protocol.PlayerAnalyticsData Stats {
       // Returns the shared default while no stats are set, so callers need no null check.
-      get { return stats_ ?? global::com.rentarix.arena.protocol.core.common.data.PlayerAnalyticsData.DefaultInstance; }
+      get { return stats_ ?? global::com.rentarix.arena.protocol.PlayerAnalyticsData.DefaultInstance; }
     }
     public bool HasRating {
       get { return hasRating; }
     }
-    public global::com.rentarix.arena.protocol.core.common.data.PlayerRatingData Rating {
-      get { return rating_ ?? global::com.rentarix.arena.protocol.core.common.data.PlayerRatingData.DefaultInstance; }
+    public global::com.rentarix.arena.protocol.PlayerRatingData Rating {
+      get { return rating_ ?? global::com.rentarix.arena.protocol.PlayerRatingData.DefaultInstance; }
     }
     public bool HasAccountType {
       get { return hasAccountType; }
@@ -376,7 +374,7 @@ namespace com.rentarix.arena.protocol {
               break;
             }
             case 18: {
-              global::com.rentarix.arena.protocol.core.common.data.PlayerAnalyticsData.Builder subBuilder = global::com.rentarix.arena.protocol.core.common.data.PlayerAnalyticsData.CreateBuilder();
+              global::com.rentarix.arena.protocol.PlayerAnalyticsData.Builder subBuilder = global::com.rentarix.arena.protocol.PlayerAnalyticsData.CreateBuilder();
               // A repeated occurrence of an embedded message on the wire is merged into the
               // earlier one rather than replacing it.
               if (result.hasStats) {
@@ -387,7 +385,7 @@ namespace com.rentarix.arena.protocol {
               break;
             }
             case 26: {
-              global::com.rentarix.arena.protocol.core.common.data.PlayerRatingData.Builder subBuilder = global::com.rentarix.arena.protocol.core.common.data.PlayerRatingData.CreateBuilder();
+              global::com.rentarix.arena.protocol.PlayerRatingData.Builder subBuilder = global::com.rentarix.arena.protocol.PlayerRatingData.CreateBuilder();
               if (result.hasRating) {
                 subBuilder.MergeFrom(Rating);
               }
@@ -434,18 +432,18 @@ namespace com.rentarix.arena.protocol {
       public bool HasStats {
         get { return result.hasStats; }
       }
-      public global::com.rentarix.arena.protocol.core.common.data.PlayerAnalyticsData Stats {
+      public global::com.rentarix.arena.protocol.PlayerAnalyticsData Stats {
         get { return result.Stats; }
         set { SetStats(value); }
       }
-      public Builder SetStats(global::com.rentarix.arena.protocol.core.common.data.PlayerAnalyticsData value) {
+      public Builder SetStats(global::com.rentarix.arena.protocol.PlayerAnalyticsData value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.hasStats = true;
         result.stats_ = value;
         return this;
       }
-      public Builder SetStats(global::com.rentarix.arena.protocol.core.common.data.PlayerAnalyticsData.Builder builderForValue) {
+      public Builder SetStats(global::com.rentarix.arena.protocol.PlayerAnalyticsData.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.hasStats = true;
@@ -454,14 +452,14 @@ namespace com.rentarix.arena.protocol {
         result.stats_ = builderForValue.Build();
         return this;
       }
-      public Builder MergeStats(global::com.rentarix.arena.protocol.core.common.data.PlayerAnalyticsData value) {
+      public Builder MergeStats(global::com.rentarix.arena.protocol.PlayerAnalyticsData value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         // A field-wise merge happens only when an existing value is present and is not the shared
         // default instance (reference comparison); otherwise the incoming value is stored as is.
         if (result.hasStats &&
-            result.stats_ != global::com.rentarix.arena.protocol.core.common.data.PlayerAnalyticsData.DefaultInstance) {
-            result.stats_ = global::com.rentarix.arena.protocol.core.common.data.PlayerAnalyticsData.CreateBuilder(result.stats_).MergeFrom(value).BuildPartial();
+            result.stats_ != global::com.rentarix.arena.protocol.PlayerAnalyticsData.DefaultInstance) {
+            result.stats_ = global::com.rentarix.arena.protocol.PlayerAnalyticsData.CreateBuilder(result.stats_).MergeFrom(value).BuildPartial();
         }
         else {
           result.stats_ = value;
@@ -482,30 +480,30 @@ namespace com.rentarix.arena.protocol {
       public bool HasRating {
         get { return result.hasRating; }
       }
-      public global::com.rentarix.arena.protocol.core.common.data.PlayerRatingData Rating {
+      public global::com.rentarix.arena.protocol.PlayerRatingData Rating {
         get { return result.Rating; }
         set { SetRating(value); }
       }
-      public Builder SetRating(global::com.rentarix.arena.protocol.core.common.data.PlayerRatingData value) {
+      public Builder SetRating(global::com.rentarix.arena.protocol.PlayerRatingData value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.hasRating = true;
         result.rating_ = value;
         return this;
       }
-      public Builder SetRating(global::com.rentarix.arena.protocol.core.common.data.PlayerRatingData.Builder builderForValue) {
+      public Builder SetRating(global::com.rentarix.arena.protocol.PlayerRatingData.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.hasRating = true;
         result.rating_ = builderForValue.Build();
         return this;
       }
-      public Builder MergeRating(global::com.rentarix.arena.protocol.core.common.data.PlayerRatingData value) {
+      public Builder MergeRating(global::com.rentarix.arena.protocol.PlayerRatingData value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         if (result.hasRating &&
-            result.rating_ != global::com.rentarix.arena.protocol.core.common.data.PlayerRatingData.DefaultInstance) {
-            result.rating_ = global::com.rentarix.arena.protocol.core.common.data.PlayerRatingData.CreateBuilder(result.rating_).MergeFrom(value).BuildPartial();
+            result.rating_ != global::com.rentarix.arena.protocol.PlayerRatingData.DefaultInstance) {
+            result.rating_ = global::com.rentarix.arena.protocol.PlayerRatingData.CreateBuilder(result.rating_).MergeFrom(value).BuildPartial();
         }
         else {
           result.rating_ = value;

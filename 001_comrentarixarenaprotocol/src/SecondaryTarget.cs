@@ -61,9 +61,9 @@ namespace com.rentarix.arena.protocol {
     public const int RangeTypeFieldNumber = 3;
     private bool hasRangeType;
     /// <summary>
-    /// An unset range type reads as OR, and clearing it resets to the same value.
+    /// An unset range type reads as CIRCLE, and clearing it resets to the same value.
     /// </summary>
-    private global::com.rentarix.krosmoz.data.RangeType rangeType_ = global::com.rentarix.krosmoz.data.RangeType.OR;
+    private global::com.rentarix.krosmoz.data.RangeType rangeType_ = global::com.rentarix.krosmoz.data.RangeType.CIRCLE;
     public bool HasRangeType {
       get { return hasRangeType; }
     }
@@ -490,7 +490,7 @@ namespace com.rentarix.arena.protocol {
       public Builder ClearRangeType() {
         PrepareBuilder();
         result.hasRangeType = false;
-        result.rangeType_ = global::com.rentarix.krosmoz.data.RangeType.OR;
+        result.rangeType_ = global::com.rentarix.krosmoz.data.RangeType.CIRCLE;
         return this;
       }
       
