@@ -1,7 +1,9 @@
-// Builds a message of each part, writes them delimited into one stream, reads them back and prints them.
+// Builds a message of each protocol part, writes them delimited into one stream, reads them back and prints
+// them; then runs a short Steam session.
 using System;
 using System.IO;
 using com.pelnerix.unity.framework.protocol.common;
+using com.rentarix.arena.protocol;
 using com.rentarix.krosmoz.collection.protocol;
 using com.rentarix.krosmoz.data;
 
@@ -14,20 +16,25 @@ internal static class Program {
     PlayerFigureCollectionData collection = PlayerFigureCollectionData.CreateBuilder().SetFragments(350)
       .AddFigure(PlayerFigureData.CreateBuilder().SetId(1).SetFigureId(7).SetPedestalId(3).SetObtentionDate(1.5e9)
         .SetSeenByPlayer(true).SetBound(false)).Build();
+    SpellCastRequestMessage cast = SpellCastRequestMessage.CreateBuilder().SetSpellId(40)
+      .SetPhaseInfo(PhaseInfoData.CreateBuilder().SetPhaseType(PhaseType.PLACEMENT).SetTurn(2).SetPlayingSide(Side.LEFT))
+      .SetTarget(CoordinatesData.CreateBuilder().SetX(3).SetY(5)).Build();
 
     MemoryStream stream = new MemoryStream();
     version.WriteDelimitedTo(stream);
     figure.WriteDelimitedTo(stream);
     collection.WriteDelimitedTo(stream);
+    cast.WriteDelimitedTo(stream);
     stream.Position = 0;
 
     Print("login (004) VersionMessage", VersionMessage.ParseDelimitedFrom(stream));
     Print("catalog (002) FigureTypeData", FigureTypeData.CreateBuilder().MergeDelimitedFrom(stream).BuildParsed());
     Print("collection (003) PlayerFigureCollectionData", PlayerFigureCollectionData.ParseDelimitedFrom(stream));
+    Print("arena (001) SpellCastRequestMessage", SpellCastRequestMessage.ParseDelimitedFrom(stream));
     SteamPart.Run();
   }
 
-  internal static void Print(string title, Google.ProtocolBuffers.IMessageLite message) {
+  private static void Print(string title, Google.ProtocolBuffers.IMessageLite message) {
     Console.WriteLine(title + ":");
     message.PrintTo(Console.Out);
     Console.WriteLine();

@@ -43,12 +43,14 @@ namespace Tests {
 
     [Fact]
     public void EnumNumberTheCodeDoesNotKnowIsDropped() {
-      RecyclingResponseMessage unknown = RecyclingResponseMessage.ParseFrom(new byte[] { 0x10, 0x05, 0x18, 0x63 });
-      RecyclingResponseMessage known = RecyclingResponseMessage.ParseFrom(new byte[] { 0x18, 0x03 });
+      // Field 3 holds the enum number 99 in both; the two messages read enums by the two paths the code has.
+      RecyclingResponseMessage recycling = RecyclingResponseMessage.ParseFrom(new byte[] { 0x10, 0x05, 0x18, 0x63 });
+      CraftResponseMessage craft = CraftResponseMessage.ParseFrom(new byte[] { 0x10, 0x14, 0x18, 0x63 });
 
-      Assert.False(unknown.HasError);
-      Assert.Equal(5, unknown.DeltaAmount);
-      Assert.Equal(CollectionErrorType.COLLECTION_FIGURE_NOT_OWNED, known.Error);
+      Assert.False(recycling.HasError);
+      Assert.Equal(5, recycling.DeltaAmount);
+      Assert.False(craft.HasError);
+      Assert.Equal(20, craft.TotalFragmentAmount);
     }
 
     [Fact]
