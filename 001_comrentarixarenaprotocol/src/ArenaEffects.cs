@@ -312,7 +312,7 @@ namespace com.rentarix.arena.protocol {
       public Builder ClearElement() {
         PrepareBuilder();
         result.hasElement = false;
-        // Restores NONE and drops presence, so the field is omitted when written.
+        // Restores AIR and drops presence, so the field is omitted when written.
         result.element_ = global::com.rentarix.krosmoz.data.Element.AIR;
         return this;
       }
