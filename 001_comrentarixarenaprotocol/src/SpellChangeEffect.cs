@@ -65,7 +65,7 @@ namespace com.rentarix.arena.protocol {
 
     public const int DurationFieldNumber = 3;
     private bool hasDuration;
-    private com.rentarix.arena.protocol.EffectDuration duration_;
+    private com.rentarix.arena.protocol.EffectDuration duration_ = com.rentarix.arena.protocol.EffectDuration.PERMANENT;
     public bool HasDuration {
       get { return hasDuration; }
     }
