@@ -11,10 +11,8 @@ namespace com.rentarix.arena.protocol {
     #region Nested types
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public sealed class Builder : pb::GeneratedBuilderLite<OrCriterionDetails, Builder> {
-      #region Point 1
       private bool resultIsReadOnly;
       private OrCriterionDetails result;
-      #endregion
 
       public Builder() {
         result = DefaultInstance;
@@ -29,7 +27,6 @@ namespace com.rentarix.arena.protocol {
         get { return this; }
       }
 
-      #region Point 3
       /// <summary>
       /// Copy-on-write step. While resultIsReadOnly is true, result may be DefaultInstance or a
       /// message already handed out by BuildPartial, so it is copied into a fresh instance before
@@ -45,24 +42,18 @@ namespace com.rentarix.arena.protocol {
         }
         return result;
       }
-      #endregion
 
-      #region Point 4
       public override bool IsInitialized {
         get { return result.IsInitialized; }
       }
-      #endregion
 
-      #region Point 5
       /// <summary>
       /// Goes through PrepareBuilder so the base class always receives a writable instance.
       /// </summary>
       protected override OrCriterionDetails MessageBeingBuilt {
         get { return PrepareBuilder(); }
       }
-      #endregion
 
-      #region Point 6
       /// <summary>
       /// Points back at the shared empty instance and allocates nothing. The next change will copy
       /// it.
@@ -72,9 +63,7 @@ namespace com.rentarix.arena.protocol {
         resultIsReadOnly = true;
         return this;
       }
-      #endregion
 
-      #region Point 7
       /// <summary>
       /// A frozen result can be shared between both builders. A result that is still mutable is
       /// copied, so edits to one builder do not show in the clone.
@@ -86,15 +75,11 @@ namespace com.rentarix.arena.protocol {
           return new Builder().MergeFrom(result);
         }
       }
-      #endregion
 
-      #region Point 8
       public override OrCriterionDetails DefaultInstanceForType {
         get { return global::com.rentarix.arena.protocol.OrCriterionDetails.DefaultInstance; }
       }
-      #endregion
 
-      #region Point 9
       /// <summary>
       /// Freezes the instance and keeps the flag set, so the next change made through this builder
       /// copies it instead of altering the returned message. Calling this again without changes
@@ -107,9 +92,7 @@ namespace com.rentarix.arena.protocol {
         resultIsReadOnly = true;
         return result.MakeReadOnly();
       }
-      #endregion
 
-      #region Point 10
       public override Builder MergeFrom(pb::IMessageLite other) {
         if (other is OrCriterionDetails) {
           return MergeFrom((OrCriterionDetails) other);
@@ -131,9 +114,7 @@ namespace com.rentarix.arena.protocol {
         }
         return this;
       }
-      #endregion
 
-      #region Point 11
       public override Builder MergeFrom(pb::ICodedInputStream input) {
         return MergeFrom(input, global::Google.ProtocolBuffers.ExtensionRegistry.Empty);
       }
@@ -178,7 +159,6 @@ namespace com.rentarix.arena.protocol {
         return this;
       }
        
-      #endregion
       
       
       #region Repeated
@@ -385,7 +365,6 @@ namespace com.rentarix.arena.protocol {
     public static OrCriterionDetails ParseFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
     }
-    #region Point 2
     /// <summary>
     /// Freezes the repeated list so a built message cannot be changed through CriteriaListList.
     /// </summary>
@@ -393,7 +372,6 @@ namespace com.rentarix.arena.protocol {
       criteriaList_.MakeReadOnly();
       return this;
     }
-    #endregion
     public static Builder CreateBuilder() { return new Builder(); }
     public override Builder ToBuilder() { return CreateBuilder(this); }
     public override Builder CreateBuilderForType() { return new Builder(); }
@@ -407,10 +385,8 @@ namespace com.rentarix.arena.protocol {
     #region Nested types
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public sealed class Builder : pb::GeneratedBuilderLite<PawnRemovalDetails, Builder> {
-      #region Point 1
       private bool resultIsReadOnly;
       private PawnRemovalDetails result;
-      #endregion
 
       public Builder() {
         result = DefaultInstance;
@@ -425,7 +401,6 @@ namespace com.rentarix.arena.protocol {
         get { return this; }
       }
 
-      #region Point 3
       /// <summary>
       /// Copy-on-write step. While resultIsReadOnly is true, result may be DefaultInstance or an
       /// already built message, so it is copied into a fresh instance first. The flag must be
@@ -441,29 +416,21 @@ namespace com.rentarix.arena.protocol {
         }
         return result;
       }
-      #endregion
 
-      #region Point 4
       public override bool IsInitialized {
         get { return result.IsInitialized; }
       }
-      #endregion
 
-      #region Point 5
       protected override PawnRemovalDetails MessageBeingBuilt {
         get { return PrepareBuilder(); }
       }
-      #endregion
 
-      #region Point 6
       public override Builder Clear() {
         result = DefaultInstance;
         resultIsReadOnly = true;
         return this;
       }
-      #endregion
 
-      #region Point 7
       /// <summary>
       /// A frozen result can be shared between both builders. A result that is still mutable is
       /// copied, so edits to one builder do not show in the clone.
@@ -475,15 +442,11 @@ namespace com.rentarix.arena.protocol {
           return new Builder().MergeFrom(result);
         }
       }
-      #endregion
 
-      #region Point 8
       public override PawnRemovalDetails DefaultInstanceForType {
         get { return global::com.rentarix.arena.protocol.PawnRemovalDetails.DefaultInstance; }
       }
-      #endregion
 
-      #region Point 9
       /// <summary>
       /// Freezes the instance and keeps the flag set, so the next change made through this builder
       /// copies it instead of altering the returned message.
@@ -495,9 +458,7 @@ namespace com.rentarix.arena.protocol {
         resultIsReadOnly = true;
         return result.MakeReadOnly();
       }
-      #endregion
 
-      #region Point 10
       public override Builder MergeFrom(pb::IMessageLite other) {
         if (other is PawnRemovalDetails) {
           return MergeFrom((PawnRemovalDetails) other);
@@ -520,9 +481,7 @@ namespace com.rentarix.arena.protocol {
         }
         return this;
       }
-      #endregion
 
-      #region Point 11
       public override Builder MergeFrom(pb::ICodedInputStream input) {
         return MergeFrom(input, global::Google.ProtocolBuffers.ExtensionRegistry.Empty);
       }
@@ -585,7 +544,6 @@ namespace com.rentarix.arena.protocol {
         return this;
       }
        
-      #endregion
       
       
       #region Singular fields
@@ -817,14 +775,12 @@ namespace com.rentarix.arena.protocol {
     public static PawnRemovalDetails ParseFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
     }
-    #region Point 2
     /// <summary>
     /// There is no repeated field to freeze. Read-only state comes from the builder's flag alone.
     /// </summary>
     private PawnRemovalDetails MakeReadOnly() {
       return this;
     }
-    #endregion
     public static Builder CreateBuilder() { return new Builder(); }
     public override Builder ToBuilder() { return CreateBuilder(this); }
     public override Builder CreateBuilderForType() { return new Builder(); }
