@@ -47,8 +47,7 @@ namespace com.rentarix.steam.wrapper
         /// </summary>
         public ulong ConvertToUint64()
         {
-            ulong num = SteamClientPINVOKE.CSteamID_ConvertToUint64(this.swigCPtr);
-            return num;
+            return SteamClientPINVOKE.CSteamID_ConvertToUint64(this.swigCPtr);
         }
     }
 }

@@ -88,7 +88,7 @@ namespace com.rentarix.steam.wrapper
         /// </summary>
         private bool SwigDerivedClassHasMethod(string methodName, Type[] methodTypes)
         {
-            MethodInfo method = base.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, methodTypes, null);
+            MethodInfo method = this.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, methodTypes, null);
             return method.DeclaringType.IsSubclassOf(typeof(GameOverlayActivatedListener));
         }
 

@@ -54,8 +54,7 @@ namespace com.rentarix.steam.wrapper
         {
             get
             {
-                byte num = SteamFriendsPINVOKE.GameOverlayActivated_t_m_bActive_get(this.swigCPtr);
-                return num;
+                return SteamFriendsPINVOKE.GameOverlayActivated_t_m_bActive_get(this.swigCPtr);
             }
         }
     }

@@ -45,14 +45,12 @@ namespace com.rentarix.steam.wrapper
         /// </summary>
         public virtual uint GetAuthSessionTicket(byte[] pTicket, int cbMaxTicket, out uint pcbTicket)
         {
-            uint num = SteamUserPINVOKE.ISteamUser_GetAuthSessionTicket(this.swigCPtr, pTicket, cbMaxTicket, out pcbTicket);
-            return num;
+            return SteamUserPINVOKE.ISteamUser_GetAuthSessionTicket(this.swigCPtr, pTicket, cbMaxTicket, out pcbTicket);
         }
 
         public virtual bool BLoggedOn()
         {
-            bool flag = SteamUserPINVOKE.ISteamUser_BLoggedOn(this.swigCPtr);
-            return flag;
+            return SteamUserPINVOKE.ISteamUser_BLoggedOn(this.swigCPtr);
         }
 
         /// <summary>
@@ -60,8 +58,7 @@ namespace com.rentarix.steam.wrapper
         /// </summary>
         public virtual com.rentarix.steam.wrapper.CSteamID GetSteamID()
         {
-            com.rentarix.steam.wrapper.CSteamID id = new com.rentarix.steam.wrapper.CSteamID(SteamUserPINVOKE.ISteamUser_GetSteamID(this.swigCPtr), true);
-            return id;
+            return new com.rentarix.steam.wrapper.CSteamID(SteamUserPINVOKE.ISteamUser_GetSteamID(this.swigCPtr), true);
         }
     }
 }

@@ -45,14 +45,12 @@ namespace com.rentarix.steam.wrapper
         /// </summary>
         public virtual bool GetAchievement(string pchName, out bool pbAchieved)
         {
-            bool flag = SteamUserStatsPINVOKE.ISteamUserStats_GetAchievement(this.swigCPtr, pchName, out pbAchieved);
-            return flag;
+            return SteamUserStatsPINVOKE.ISteamUserStats_GetAchievement(this.swigCPtr, pchName, out pbAchieved);
         }
 
         public virtual bool IndicateAchievementProgress(string pchName, uint nCurProgress, uint nMaxProgress)
         {
-            bool flag = SteamUserStatsPINVOKE.ISteamUserStats_IndicateAchievementProgress(this.swigCPtr, pchName, nCurProgress, nMaxProgress);
-            return flag;
+            return SteamUserStatsPINVOKE.ISteamUserStats_IndicateAchievementProgress(this.swigCPtr, pchName, nCurProgress, nMaxProgress);
         }
 
         /// <summary>
@@ -61,8 +59,7 @@ namespace com.rentarix.steam.wrapper
         /// </summary>
         public virtual bool RequestCurrentStats()
         {
-            bool flag = SteamUserStatsPINVOKE.ISteamUserStats_RequestCurrentStats(this.swigCPtr);
-            return flag;
+            return SteamUserStatsPINVOKE.ISteamUserStats_RequestCurrentStats(this.swigCPtr);
         }
 
         /// <summary>
@@ -71,14 +68,12 @@ namespace com.rentarix.steam.wrapper
         /// </summary>
         public virtual bool GetStat(string pchName, out int pData)
         {
-            bool flag = SteamUserStatsPINVOKE.ISteamUserStats_GetStat__SWIG_0(this.swigCPtr, pchName, out pData);
-            return flag;
+            return SteamUserStatsPINVOKE.ISteamUserStats_GetStat__SWIG_0(this.swigCPtr, pchName, out pData);
         }
 
         public virtual bool GetStat(string pchName, out float pData)
         {
-            bool flag = SteamUserStatsPINVOKE.ISteamUserStats_GetStat__SWIG_1(this.swigCPtr, pchName, out pData);
-            return flag;
+            return SteamUserStatsPINVOKE.ISteamUserStats_GetStat__SWIG_1(this.swigCPtr, pchName, out pData);
         }
 
         /// <summary>
@@ -86,14 +81,12 @@ namespace com.rentarix.steam.wrapper
         /// </summary>
         public virtual bool ResetAllStats(bool bAchievementsToo)
         {
-            bool flag = SteamUserStatsPINVOKE.ISteamUserStats_ResetAllStats(this.swigCPtr, bAchievementsToo);
-            return flag;
+            return SteamUserStatsPINVOKE.ISteamUserStats_ResetAllStats(this.swigCPtr, bAchievementsToo);
         }
 
         public virtual bool SetAchievement(string pchName)
         {
-            bool flag = SteamUserStatsPINVOKE.ISteamUserStats_SetAchievement(this.swigCPtr, pchName);
-            return flag;
+            return SteamUserStatsPINVOKE.ISteamUserStats_SetAchievement(this.swigCPtr, pchName);
         }
 
         /// <summary>
@@ -101,20 +94,17 @@ namespace com.rentarix.steam.wrapper
         /// </summary>
         public virtual bool SetStat(string pchName, int nData)
         {
-            bool flag = SteamUserStatsPINVOKE.ISteamUserStats_SetStat__SWIG_0(this.swigCPtr, pchName, nData);
-            return flag;
+            return SteamUserStatsPINVOKE.ISteamUserStats_SetStat__SWIG_0(this.swigCPtr, pchName, nData);
         }
 
         public virtual bool SetStat(string pchName, float fData)
         {
-            bool flag = SteamUserStatsPINVOKE.ISteamUserStats_SetStat__SWIG_1(this.swigCPtr, pchName, fData);
-            return flag;
+            return SteamUserStatsPINVOKE.ISteamUserStats_SetStat__SWIG_1(this.swigCPtr, pchName, fData);
         }
 
         public virtual bool StoreStats()
         {
-            bool flag = SteamUserStatsPINVOKE.ISteamUserStats_StoreStats(this.swigCPtr);
-            return flag;
+            return SteamUserStatsPINVOKE.ISteamUserStats_StoreStats(this.swigCPtr);
         }
     }
 }

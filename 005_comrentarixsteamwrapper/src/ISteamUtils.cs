@@ -45,8 +45,7 @@ namespace com.rentarix.steam.wrapper
         /// </summary>
         public virtual bool IsOverlayEnabled()
         {
-            bool flag = SteamUtilsPINVOKE.ISteamUtils_IsOverlayEnabled(this.swigCPtr);
-            return flag;
+            return SteamUtilsPINVOKE.ISteamUtils_IsOverlayEnabled(this.swigCPtr);
         }
     }
 }

@@ -27,8 +27,7 @@ namespace com.rentarix.steam.wrapper
         public static com.rentarix.steam.wrapper.ISteamClient SteamClient()
         {
             IntPtr cPtr = SteamApiPINVOKE.SteamClient();
-            com.rentarix.steam.wrapper.ISteamClient client = (cPtr == IntPtr.Zero) ? null : new com.rentarix.steam.wrapper.ISteamClient(cPtr, false);
-            return client;
+            return (cPtr == IntPtr.Zero) ? null : new com.rentarix.steam.wrapper.ISteamClient(cPtr, false);
         }
 
         /// <summary>
@@ -36,29 +35,25 @@ namespace com.rentarix.steam.wrapper
         /// </summary>
         public static bool SteamAPI_Init()
         {
-            bool flag = SteamApiPINVOKE.SteamAPI_Init();
-            return flag;
+            return SteamApiPINVOKE.SteamAPI_Init();
         }
 
         public static com.rentarix.steam.wrapper.ISteamUser SteamUser()
         {
             IntPtr cPtr = SteamApiPINVOKE.SteamUser();
-            com.rentarix.steam.wrapper.ISteamUser user = (cPtr == IntPtr.Zero) ? null : new com.rentarix.steam.wrapper.ISteamUser(cPtr, false);
-            return user;
+            return (cPtr == IntPtr.Zero) ? null : new com.rentarix.steam.wrapper.ISteamUser(cPtr, false);
         }
 
         public static com.rentarix.steam.wrapper.ISteamUtils SteamUtils()
         {
             IntPtr cPtr = SteamApiPINVOKE.SteamUtils();
-            com.rentarix.steam.wrapper.ISteamUtils utils = (cPtr == IntPtr.Zero) ? null : new com.rentarix.steam.wrapper.ISteamUtils(cPtr, false);
-            return utils;
+            return (cPtr == IntPtr.Zero) ? null : new com.rentarix.steam.wrapper.ISteamUtils(cPtr, false);
         }
 
         public static com.rentarix.steam.wrapper.ISteamUserStats SteamUserStats()
         {
             IntPtr cPtr = SteamApiPINVOKE.SteamUserStats();
-            com.rentarix.steam.wrapper.ISteamUserStats stats = (cPtr == IntPtr.Zero) ? null : new com.rentarix.steam.wrapper.ISteamUserStats(cPtr, false);
-            return stats;
+            return (cPtr == IntPtr.Zero) ? null : new com.rentarix.steam.wrapper.ISteamUserStats(cPtr, false);
         }
 
         /// <summary>

@@ -21,7 +21,7 @@ class SteamApiPINVOKE {
       if (loadTried) return;
       loadTried = true;
       try {
-        dllLoaded = NativeLibrary.TryLoad(DllName, typeof(SteamApiPINVOKE).Assembly, null, out nint handle);
+        dllLoaded = NativeLibrary.TryLoad(DllName, typeof(SteamApiPINVOKE).Assembly, null, out _);
       } catch (Exception) {
         dllLoaded = false;
       }
