@@ -278,10 +278,9 @@ namespace com.rentarix.arena.protocol {
             case 8: {
               object unknown;
               pb::IEnumLite value = null;
-              pb::ICodedInputStream _input = input;
-              pb::EnumLiteMap<global::com.rentarix.krosmoz.data.Element> _map = new pb::EnumLiteMap<global::com.rentarix.krosmoz.data.Element>();
+              pb::EnumLiteMap<global::com.rentarix.krosmoz.data.Element> map = new pb::EnumLiteMap<global::com.rentarix.krosmoz.data.Element>();
               // The element and its presence flag are set only when ReadEnum reports a value.
-              if (_input.ReadEnum(ref value, out unknown, _map)) {
+              if (input.ReadEnum(ref value, out unknown, map)) {
                 result.element_ = (global::com.rentarix.krosmoz.data.Element) value.Number;
                 result.hasElement = true;
               } else if(unknown is int) {

@@ -376,12 +376,12 @@ namespace com.rentarix.arena.protocol {
             }
             case 24: {
               object unknown;
-              pb::IEnumLite raw_special_die_lean = default(pb::IEnumLite);
+              pb::IEnumLite enumValue = null;
               pb::EnumLiteMap<global::com.rentarix.arena.protocol.DieRollDetails.Types.SpecialDieLean> mapping = new pb::EnumLiteMap<global::com.rentarix.arena.protocol.DieRollDetails.Types.SpecialDieLean>();
               // ReadEnum returns false for a number outside SpecialDieLean. The has-flag then
               // stays unset, so a message holding only such a value fails IsInitialized.
-              if (input.ReadEnum(ref raw_special_die_lean, out unknown, mapping)) {
-                result.specialDieLean_ = (global::com.rentarix.arena.protocol.DieRollDetails.Types.SpecialDieLean) raw_special_die_lean.Number;
+              if (input.ReadEnum(ref enumValue, out unknown, mapping)) {
+                result.specialDieLean_ = (global::com.rentarix.arena.protocol.DieRollDetails.Types.SpecialDieLean) enumValue.Number;
                 result.hasSpecialDieLean = true;
               }
               break;

@@ -16,7 +16,7 @@ namespace com.rentarix.arena.protocol {
     /// </summary>
     static HasAttributeCriterionDetails() {
       defaultInstance = new HasAttributeCriterionDetails().MakeReadOnly();
-      object temp = global::com.rentarix.arena.protocol.ArenaCriteria.Descriptor;
+      object.ReferenceEquals(global::com.rentarix.arena.protocol.ArenaCriteria.Descriptor, null);
     }
     private static readonly HasAttributeCriterionDetails defaultInstance;
     public static HasAttributeCriterionDetails DefaultInstance {

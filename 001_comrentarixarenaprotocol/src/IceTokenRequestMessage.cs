@@ -115,7 +115,7 @@ namespace com.rentarix.arena.protocol {
     public override int SerializedSize {
       get {
         int size = memoizedSerializedSize;
-        if (size != (int) -1) {
+        if (size != -1) {
           return size;
         }
         

@@ -511,13 +511,11 @@ namespace com.rentarix.arena.protocol {
       if (hasId != other.hasId || (hasId && !id_.Equals(other.id_))) return false;
       if(availableBoards_.Count != other.availableBoards_.Count) return false;
       for (int availableBoardsIndex = 0; availableBoardsIndex < availableBoards_.Count; availableBoardsIndex++) {
-        int availableBoards_element = availableBoards_[availableBoardsIndex];
-        if (!availableBoards_element.Equals(other.availableBoards_[availableBoardsIndex])) return false;
+        if (!availableBoards_[availableBoardsIndex].Equals(other.availableBoards_[availableBoardsIndex])) return false;
       }
       if(playableFiguresType_.Count != other.playableFiguresType_.Count) return false;
       for (int playableFiguresTypeIndex = 0; playableFiguresTypeIndex < playableFiguresType_.Count; playableFiguresTypeIndex++) {
-        int playableFiguresType_element = playableFiguresType_[playableFiguresTypeIndex];
-        if (!playableFiguresType_element.Equals(other.playableFiguresType_[playableFiguresTypeIndex])) return false;
+        if (!playableFiguresType_[playableFiguresTypeIndex].Equals(other.playableFiguresType_[playableFiguresTypeIndex])) return false;
       }
       if (hasTeamCompositionContraintsId != other.hasTeamCompositionContraintsId || (hasTeamCompositionContraintsId && !teamCompositionContraintsId_.Equals(other.teamCompositionContraintsId_))) return false;
       if (hasRulesDataId != other.hasRulesDataId || (hasRulesDataId && !rulesDataId_.Equals(other.rulesDataId_))) return false;
@@ -525,19 +523,16 @@ namespace com.rentarix.arena.protocol {
       if (hasVictoryType != other.hasVictoryType || (hasVictoryType && !victoryType_.Equals(other.victoryType_))) return false;
       if(objectives_.Count != other.objectives_.Count) return false;
       for (int objectivesIndex = 0; objectivesIndex < objectives_.Count; objectivesIndex++) {
-        int objectives_element = objectives_[objectivesIndex];
-        if (!objectives_element.Equals(other.objectives_[objectivesIndex])) return false;
+        if (!objectives_[objectivesIndex].Equals(other.objectives_[objectivesIndex])) return false;
       }
       if (hasWinningObjective != other.hasWinningObjective || (hasWinningObjective && !winningObjective_.Equals(other.winningObjective_))) return false;
       if(forcedPlayerTeam_.Count != other.forcedPlayerTeam_.Count) return false;
       for (int forcedPlayerTeamIndex = 0; forcedPlayerTeamIndex < forcedPlayerTeam_.Count; forcedPlayerTeamIndex++) {
-        global::com.rentarix.arena.protocol.FigureIdentification forcedPlayerTeam_element = forcedPlayerTeam_[forcedPlayerTeamIndex];
-        if (!forcedPlayerTeam_element.Equals(other.forcedPlayerTeam_[forcedPlayerTeamIndex])) return false;
+        if (!forcedPlayerTeam_[forcedPlayerTeamIndex].Equals(other.forcedPlayerTeam_[forcedPlayerTeamIndex])) return false;
       }
       if(forcedIATeam_.Count != other.forcedIATeam_.Count) return false;
       for (int forcedIATeamIndex = 0; forcedIATeamIndex < forcedIATeam_.Count; forcedIATeamIndex++) {
-        global::com.rentarix.arena.protocol.FigureIdentification forcedIATeam_element = forcedIATeam_[forcedIATeamIndex];
-        if (!forcedIATeam_element.Equals(other.forcedIATeam_[forcedIATeamIndex])) return false;
+        if (!forcedIATeam_[forcedIATeamIndex].Equals(other.forcedIATeam_[forcedIATeamIndex])) return false;
       }
       if (hasNextMatchId != other.hasNextMatchId || (hasNextMatchId && !nextMatchId_.Equals(other.nextMatchId_))) return false;
       // When the has flag is true the field is never null, because every setter rejects null. When
@@ -550,8 +545,7 @@ namespace com.rentarix.arena.protocol {
       if (hasUnlockedFigureId != other.hasUnlockedFigureId || (hasUnlockedFigureId && !unlockedFigureId_.Equals(other.unlockedFigureId_))) return false;
       if(variables_.Count != other.variables_.Count) return false;
       for (int variablesIndex = 0; variablesIndex < variables_.Count; variablesIndex++) {
-        int variables_element = variables_[variablesIndex];
-        if (!variables_element.Equals(other.variables_[variablesIndex])) return false;
+        if (!variables_[variablesIndex].Equals(other.variables_[variablesIndex])) return false;
       }
       return true;
     }

@@ -172,7 +172,7 @@ public sealed class PlayerPreferencesData : pb::GeneratedMessageLite<PlayerPrefe
       if (hasFxVolume) {
         size += pb::CodedOutputStream.ComputeDoubleSize(6, FxVolume);
       }
-      memoizedSerializedSize = (int) size;
+      memoizedSerializedSize = size;
       return size;
     }
   }

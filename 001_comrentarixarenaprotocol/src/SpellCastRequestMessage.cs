@@ -360,7 +360,6 @@ namespace com.rentarix.arena.protocol {
       
       public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
         PrepareBuilder();
-        pb::UnknownFieldSet.Builder unknownFields = null;
         uint tag;
         string field_name;
         // Text-style readers report tag 0 together with a field name. The name is then mapped to

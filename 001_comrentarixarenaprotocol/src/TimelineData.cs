@@ -148,7 +148,7 @@ namespace com.rentarix.arena.protocol {
 		public override int GetHashCode() {
 			// XOR ignores id order, and two equal ids cancel each other out. Equals, by contrast,
 			// compares the list in order.
-			int hash = base.GetType().GetHashCode();
+			int hash = GetType().GetHashCode();
 			if (hasPlayingFirst) hash ^= PlayingFirst.GetHashCode();
 			foreach(int i in figuresInPlayOrder_)
 				hash ^= i.GetHashCode();

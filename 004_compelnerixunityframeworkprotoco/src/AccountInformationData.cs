@@ -263,48 +263,38 @@ namespace com.pelnerix.unity.framework.protocol.common {
     public static AccountInformationData ParseFrom(pb::ByteString data) {
       // BuildParsed applies the required-field check, so input missing any of the eight fields
       // fails to parse and does not produce a partial message.
-      AccountInformationData messageLite = ((Builder)CreateBuilder()).MergeFrom(data).BuildParsed();
-      return messageLite;
+      return ((Builder)CreateBuilder()).MergeFrom(data).BuildParsed();
     }
     public static AccountInformationData ParseFrom(pb::ByteString data, pb::ExtensionRegistry extensionRegistry) {
-      AccountInformationData messageLite = ((Builder)CreateBuilder()).MergeFrom(data, extensionRegistry).BuildParsed();
-      return messageLite;
+      return ((Builder)CreateBuilder()).MergeFrom(data, extensionRegistry).BuildParsed();
     }
     public static AccountInformationData ParseFrom(byte[] data) {
-      AccountInformationData messageLite = ((Builder)CreateBuilder()).MergeFrom(data).BuildParsed();
-      return messageLite;
+      return ((Builder)CreateBuilder()).MergeFrom(data).BuildParsed();
     }
     public static AccountInformationData ParseFrom(byte[] data, pb::ExtensionRegistry extensionRegistry) {
-      AccountInformationData messageLite = ((Builder)CreateBuilder()).MergeFrom(data, extensionRegistry).BuildParsed();
-      return messageLite;
+      return ((Builder)CreateBuilder()).MergeFrom(data, extensionRegistry).BuildParsed();
     }
     public static AccountInformationData ParseFrom(global::System.IO.Stream input) {
-      AccountInformationData messageLite = ((Builder)CreateBuilder()).MergeFrom(input).BuildParsed();
-      return messageLite;
+      return ((Builder)CreateBuilder()).MergeFrom(input).BuildParsed();
     }
     public static AccountInformationData ParseFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
-      AccountInformationData messageLite = ((Builder)CreateBuilder()).MergeFrom(input, extensionRegistry).BuildParsed();
-      return messageLite;
+      return ((Builder)CreateBuilder()).MergeFrom(input, extensionRegistry).BuildParsed();
     }
     /// <summary>
     /// This reads a varint length prefix first and then exactly that many bytes of message, so
     /// several messages can follow one another on a stream.
     /// </summary>
     public static AccountInformationData ParseDelimitedFrom(global::System.IO.Stream input) {
-      AccountInformationData messageLite = ((Builder)CreateBuilder()).MergeDelimitedFrom(input).BuildParsed();
-      return messageLite;
+      return ((Builder)CreateBuilder()).MergeDelimitedFrom(input).BuildParsed();
     }
     public static AccountInformationData ParseDelimitedFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
-      AccountInformationData messageLite = ((Builder)CreateBuilder()).MergeDelimitedFrom(input, extensionRegistry).BuildParsed();
-      return messageLite;
+      return ((Builder)CreateBuilder()).MergeDelimitedFrom(input, extensionRegistry).BuildParsed();
     }
     public static AccountInformationData ParseFrom(pb::ICodedInputStream input) {
-      AccountInformationData messageLite = ((Builder)CreateBuilder()).MergeFrom(input).BuildParsed();
-      return messageLite;
+      return ((Builder)CreateBuilder()).MergeFrom(input).BuildParsed();
     }
     public static AccountInformationData ParseFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-      AccountInformationData messageLite = ((Builder)CreateBuilder()).MergeFrom(input, extensionRegistry).BuildParsed();
-      return messageLite;
+      return ((Builder)CreateBuilder()).MergeFrom(input, extensionRegistry).BuildParsed();
     }
     
     public static Builder CreateBuilder() { return new Builder(); }

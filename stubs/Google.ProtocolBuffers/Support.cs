@@ -46,14 +46,6 @@ namespace Google.ProtocolBuffers {
     }
   }
 
-  public sealed class UnknownFieldSet {
-    private UnknownFieldSet() { }
-
-    public sealed class Builder {
-      private Builder() { }
-    }
-  }
-
   public static class ThrowHelper {
     public static void ThrowIfNull(object value, string name) {
       if (value == null) {
