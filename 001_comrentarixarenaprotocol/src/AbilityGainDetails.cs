@@ -364,10 +364,10 @@ namespace com.rentarix.arena.protocol
             case 16: {
               object unknown;
               pb::IEnumLite enum_lite = null;
-              pb::EnumLiteMap<AbilityIds> mappedEnumValues = new pb::EnumLiteMap<AbilityIds>();
+              pb::EnumLiteMap<AbilityIds> map = new pb::EnumLiteMap<AbilityIds>();
               // When ReadEnum reports false, the field keeps its previous value and presence, and
               // the value read is not stored here.
-              if (input.ReadEnum(ref enum_lite, out unknown, mappedEnumValues)) {
+              if (input.ReadEnum(ref enum_lite, out unknown, map)) {
                 result.abilityId_ = (AbilityIds) enum_lite.Number;
                 result.hasAbilityId = true;
               }

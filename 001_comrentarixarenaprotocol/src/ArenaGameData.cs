@@ -327,12 +327,12 @@ namespace com.rentarix.arena.protocol {
             }
             case 8: {
               object unknown;
-              pb::IEnumLite enumTag = null;
-              pb::EnumLiteMap<global::com.rentarix.arena.protocol.RewardCurrencyType> mappedValue = new pb::EnumLiteMap<global::com.rentarix.arena.protocol.RewardCurrencyType>();
+              pb::IEnumLite enumValue = null;
+              pb::EnumLiteMap<global::com.rentarix.arena.protocol.RewardCurrencyType> map = new pb::EnumLiteMap<global::com.rentarix.arena.protocol.RewardCurrencyType>();
               // Only a number that RewardCurrencyType maps is stored. For any other number,
               // currencyType_ and hasCurrencyType keep their previous values.
-              if (input.ReadEnum(ref enumTag, out unknown, mappedValue)) {
-                result.currencyType_ = (global::com.rentarix.arena.protocol.RewardCurrencyType) enumTag.Number;
+              if (input.ReadEnum(ref enumValue, out unknown, map)) {
+                result.currencyType_ = (global::com.rentarix.arena.protocol.RewardCurrencyType) enumValue.Number;
                 result.hasCurrencyType = true;
               }
               else if (unknown is int) { }

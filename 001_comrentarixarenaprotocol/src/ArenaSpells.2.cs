@@ -752,10 +752,10 @@ namespace com.rentarix.arena.protocol {
             case 8: {
               object unknown;
               pb::IEnumLite enum_value = null;
-              pb::EnumLiteMap<global::com.rentarix.arena.protocol.InvocationIds> unknown_fields = new pb::EnumLiteMap<global::com.rentarix.arena.protocol.InvocationIds>();
+              pb::EnumLiteMap<global::com.rentarix.arena.protocol.InvocationIds> map = new pb::EnumLiteMap<global::com.rentarix.arena.protocol.InvocationIds>();
               // A number that is not a member of InvocationIds leaves HasInvocationId unchanged
               // and keeps any earlier value.
-              if (input.ReadEnum(ref enum_value, out unknown, unknown_fields)) {
+              if (input.ReadEnum(ref enum_value, out unknown, map)) {
                 result.invocationId_ = (global::com.rentarix.arena.protocol.InvocationIds) enum_value.Number;
                 result.hasInvocationId = true;
               } else if (unknown is int) {

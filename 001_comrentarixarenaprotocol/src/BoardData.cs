@@ -466,9 +466,9 @@ namespace com.rentarix.arena.protocol {
             // Unrecognised enum numbers leave type_ and hasType as they were. The same holds for
             // map type under tag 56.
             case 32: {
-              object unknown;pb::IEnumLite enum_unknown = null; pb::EnumLiteMap<global::com.rentarix.arena.protocol.BoardType> map_unknown = new pb::EnumLiteMap<global::com.rentarix.arena.protocol.BoardType>();
-              if (input.ReadEnum(ref enum_unknown, out unknown, map_unknown)) {
-                result.type_ = (global::com.rentarix.arena.protocol.BoardType) enum_unknown.Number;
+              object unknown;pb::IEnumLite enum_value = null; pb::EnumLiteMap<global::com.rentarix.arena.protocol.BoardType> map = new pb::EnumLiteMap<global::com.rentarix.arena.protocol.BoardType>();
+              if (input.ReadEnum(ref enum_value, out unknown, map)) {
+                result.type_ = (global::com.rentarix.arena.protocol.BoardType) enum_value.Number;
                 result.hasType = true;
               } else if (unknown is int) {
               }
@@ -483,9 +483,9 @@ namespace com.rentarix.arena.protocol {
               break;
             }
             case 56: {
-              object unknown;pb::IEnumLite enum_unknown = null; pb::EnumLiteMap<global::com.rentarix.arena.protocol.MapType> map_unknown = new pb::EnumLiteMap<global::com.rentarix.arena.protocol.MapType>();
-              if (input.ReadEnum(ref enum_unknown, out unknown, map_unknown)) {
-                result.mapType_ = (global::com.rentarix.arena.protocol.MapType) enum_unknown.Number;
+              object unknown;pb::IEnumLite enum_value = null; pb::EnumLiteMap<global::com.rentarix.arena.protocol.MapType> map = new pb::EnumLiteMap<global::com.rentarix.arena.protocol.MapType>();
+              if (input.ReadEnum(ref enum_value, out unknown, map)) {
+                result.mapType_ = (global::com.rentarix.arena.protocol.MapType) enum_value.Number;
                 result.hasMapType = true;
               } else if (unknown is int) {
               }

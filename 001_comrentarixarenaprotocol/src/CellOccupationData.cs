@@ -325,10 +325,10 @@ namespace com.rentarix.arena.protocol {
             case 16: {
               object unknown;
               pb::IEnumLite enum_value = null;
-              pb::EnumLiteMap<com.rentarix.arena.protocol.CellOccupationType> mapped_enum = new pb::EnumLiteMap<com.rentarix.arena.protocol.CellOccupationType>();
+              pb::EnumLiteMap<com.rentarix.arena.protocol.CellOccupationType> map = new pb::EnumLiteMap<com.rentarix.arena.protocol.CellOccupationType>();
               // An enum number with no CellOccupationType member leaves occupation and its
               // presence flag unchanged.
-              if(input.ReadEnum(ref enum_value, out unknown, mapped_enum)) {
+              if(input.ReadEnum(ref enum_value, out unknown, map)) {
                 result.occupation_ = (global::com.rentarix.arena.protocol.CellOccupationType) enum_value.Number;
                 result.hasOccupation = true;
               } else if(unknown is int) {

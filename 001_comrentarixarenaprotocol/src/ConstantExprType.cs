@@ -147,10 +147,10 @@ namespace com.rentarix.arena.protocol {
             case 8: {
               object unknown;
               pb::IEnumLite value = null;
-              global::Google.ProtocolBuffers.EnumLiteMap<global::com.rentarix.arena.protocol.ConstantExprType.Types.Form> mappedValue = new global::Google.ProtocolBuffers.EnumLiteMap<global::com.rentarix.arena.protocol.ConstantExprType.Types.Form>();
+              global::Google.ProtocolBuffers.EnumLiteMap<global::com.rentarix.arena.protocol.ConstantExprType.Types.Form> map = new global::Google.ProtocolBuffers.EnumLiteMap<global::com.rentarix.arena.protocol.ConstantExprType.Types.Form>();
               // A number outside the enum leaves the field as it was; the empty branch does
               // nothing with it.
-              if (input.ReadEnum(ref value, out unknown, mappedValue)) {
+              if (input.ReadEnum(ref value, out unknown, map)) {
                 result.form_ = (global::com.rentarix.arena.protocol.ConstantExprType.Types.Form) value.Number;
                 result.hasForm = true;
               } else if(unknown is int) {
@@ -160,8 +160,8 @@ namespace com.rentarix.arena.protocol {
             case 16: {
               object unknown;
               pb::IEnumLite value = null;
-              global::Google.ProtocolBuffers.EnumLiteMap<global::com.rentarix.arena.protocol.ConstantExprType.Types.RawExprType> mappedValue = new global::Google.ProtocolBuffers.EnumLiteMap<global::com.rentarix.arena.protocol.ConstantExprType.Types.RawExprType>();
-              if (input.ReadEnum(ref value, out unknown, mappedValue)) {
+              global::Google.ProtocolBuffers.EnumLiteMap<global::com.rentarix.arena.protocol.ConstantExprType.Types.RawExprType> map = new global::Google.ProtocolBuffers.EnumLiteMap<global::com.rentarix.arena.protocol.ConstantExprType.Types.RawExprType>();
+              if (input.ReadEnum(ref value, out unknown, map)) {
                 result.rawType_ = (global::com.rentarix.arena.protocol.ConstantExprType.Types.RawExprType) value.Number;
                 result.hasRawType = true;
               } else if(unknown is int) {

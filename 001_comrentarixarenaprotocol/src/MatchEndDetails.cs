@@ -362,10 +362,10 @@ namespace com.rentarix.arena.protocol {
               object unknown;
               pb::IEnumLite enumValue = null;
               // A fresh map is built for each winner field read.
-              pb::EnumLiteMap<global::com.rentarix.arena.protocol.Side> map__ = new pb::EnumLiteMap<global::com.rentarix.arena.protocol.Side>();
+              pb::EnumLiteMap<global::com.rentarix.arena.protocol.Side> map = new pb::EnumLiteMap<global::com.rentarix.arena.protocol.Side>();
               // A number that Side does not define leaves winner_ and hasWinner untouched, so the
               // message stays uninitialized for this field.
-              if (input.ReadEnum(ref enumValue, out unknown, map__)) {
+              if (input.ReadEnum(ref enumValue, out unknown, map)) {
                 result.winner_ = (global::com.rentarix.arena.protocol.Side) enumValue.Number;
                 result.hasWinner = true;
               } else if(unknown is int) {

@@ -335,11 +335,11 @@ namespace com.rentarix.arena.protocol {
             case 8: {
               object unknown;
               pb::IEnumLite enum_value = null;
-              pb::EnumLiteMap<global::com.rentarix.arena.protocol.MatchType> mappedVal = new pb::EnumLiteMap<global::com.rentarix.arena.protocol.MatchType>();
+              pb::EnumLiteMap<global::com.rentarix.arena.protocol.MatchType> map = new pb::EnumLiteMap<global::com.rentarix.arena.protocol.MatchType>();
               // A number that is not a MatchType member is not stored, and hasType keeps its
               // previous value. A message holding only an unrecognised type therefore fails
               // IsInitialized.
-              if (input.ReadEnum(ref enum_value, out unknown, mappedVal)) {
+              if (input.ReadEnum(ref enum_value, out unknown, map)) {
                 result.type_ = (global::com.rentarix.arena.protocol.MatchType) enum_value.Number;
                 result.hasType = true;
               } else if(unknown is int) {
@@ -349,8 +349,8 @@ namespace com.rentarix.arena.protocol {
             case 16: {
               object unknown;
               pb::IEnumLite enum_value = null;
-              pb::EnumLiteMap<global::com.rentarix.arena.protocol.MatchRequestErrorMessage.Types.ErrorType> mappedVal = new pb::EnumLiteMap<global::com.rentarix.arena.protocol.MatchRequestErrorMessage.Types.ErrorType>();
-              if (input.ReadEnum(ref enum_value, out unknown, mappedVal)) {
+              pb::EnumLiteMap<global::com.rentarix.arena.protocol.MatchRequestErrorMessage.Types.ErrorType> map = new pb::EnumLiteMap<global::com.rentarix.arena.protocol.MatchRequestErrorMessage.Types.ErrorType>();
+              if (input.ReadEnum(ref enum_value, out unknown, map)) {
                 result.error_ = (global::com.rentarix.arena.protocol.MatchRequestErrorMessage.Types.ErrorType) enum_value.Number;
                 result.hasError = true;
               } else if(unknown is int) {

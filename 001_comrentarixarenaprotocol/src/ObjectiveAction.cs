@@ -183,10 +183,10 @@ namespace com.rentarix.arena.protocol {
             case 8: {
               object unknown;
               pb::IEnumLite enumValue = null;
-              pb::EnumLiteMap<global::com.rentarix.arena.protocol.ObjectiveActionType> _enum = new pb::EnumLiteMap<global::com.rentarix.arena.protocol.ObjectiveActionType>();
+              pb::EnumLiteMap<global::com.rentarix.arena.protocol.ObjectiveActionType> map = new pb::EnumLiteMap<global::com.rentarix.arena.protocol.ObjectiveActionType>();
               // A number that does not map to a known ObjectiveActionType leaves the field and its
               // has-flag as they were before this tag.
-              if(input.ReadEnum(ref enumValue, out unknown, _enum)) {
+              if(input.ReadEnum(ref enumValue, out unknown, map)) {
                 result.objectiveActionType_ = (global::com.rentarix.arena.protocol.ObjectiveActionType) enumValue.Number;
                 result.hasObjectiveActionType = true;
               } else if(unknown is int) {

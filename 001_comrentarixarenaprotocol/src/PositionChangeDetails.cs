@@ -135,14 +135,14 @@ namespace com.rentarix.arena.protocol {
     }
     
     public override bool Equals(object obj) {
-      PositionChangeDetails other_ = obj as PositionChangeDetails;
-      if (other_ == null) return false;
+      PositionChangeDetails other = obj as PositionChangeDetails;
+      if (other == null) return false;
       // Presence must match as well as value: an unset figureId is not equal to a set figureId of
       // 0.
-      if (hasFigureId != other_.hasFigureId || (hasFigureId && !figureId_.Equals(other_.figureId_))) return false;
-      if(coordinates_.Count != other_.coordinates_.Count) return false;
+      if (hasFigureId != other.hasFigureId || (hasFigureId && !figureId_.Equals(other.figureId_))) return false;
+      if(coordinates_.Count != other.coordinates_.Count) return false;
       for (int ix=0; ix < coordinates_.Count; ix++)
-        if(!coordinates_[ix].Equals(other_.coordinates_[ix])) return false;
+        if(!coordinates_[ix].Equals(other.coordinates_[ix])) return false;
       return true;
     }
     

@@ -95,10 +95,10 @@ namespace com.rentarix.arena.protocol {
     }
     
     public override bool Equals(object obj) {
-      PowerModifierEffect other_ = obj as PowerModifierEffect;
-      if (other_ == null) return false;
+      PowerModifierEffect other = obj as PowerModifierEffect;
+      if (other == null) return false;
       // Presence must match as well as the nested value.
-      if (hasValueExpr != other_.hasValueExpr || (hasValueExpr && !valueExpr_.Equals(other_.valueExpr_))) return false;
+      if (hasValueExpr != other.hasValueExpr || (hasValueExpr && !valueExpr_.Equals(other.valueExpr_))) return false;
       return true;
     }
     

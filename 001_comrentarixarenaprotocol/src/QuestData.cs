@@ -148,21 +148,21 @@ namespace com.rentarix.arena.protocol {
     private int memoizedSerializedSize = -1;
     public override int SerializedSize {
       get {
-        int memoizedSerializedSize = this.memoizedSerializedSize;
-        if (memoizedSerializedSize != -1) return memoizedSerializedSize;
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
         
-        memoizedSerializedSize = 0;
+        size = 0;
         if (hasId) {
-          memoizedSerializedSize += pb::CodedOutputStream.ComputeInt32Size(1, Id);
+          size += pb::CodedOutputStream.ComputeInt32Size(1, Id);
         }
         if (hasQuestId) {
-          memoizedSerializedSize += pb::CodedOutputStream.ComputeEnumSize(2, (int) QuestId);
+          size += pb::CodedOutputStream.ComputeEnumSize(2, (int) QuestId);
         }
         if (hasQuestType) {
-          memoizedSerializedSize += pb::CodedOutputStream.ComputeEnumSize(3, (int) QuestType);
+          size += pb::CodedOutputStream.ComputeEnumSize(3, (int) QuestType);
         }
         foreach (global::com.rentarix.arena.protocol.QuestXConstraint element in XConstraintList) {
-          memoizedSerializedSize += pb::CodedOutputStream.ComputeMessageSize(4, element);
+          size += pb::CodedOutputStream.ComputeMessageSize(4, element);
         }
         {
           int dataSize = 0;
@@ -170,10 +170,10 @@ namespace com.rentarix.arena.protocol {
             foreach (global::com.rentarix.arena.protocol.FigureTag element in tags_) {
               dataSize += pb::CodedOutputStream.ComputeEnumSizeNoTag((int) element);
             }
-            memoizedSerializedSize += dataSize;
+            size += dataSize;
             // Field numbers below 16 give a one-byte tag, so each element adds exactly one byte
             // for its tag on top of its value bytes.
-            memoizedSerializedSize += 1 * tags_.Count;
+            size += 1 * tags_.Count;
           }
         }
         {
@@ -181,13 +181,13 @@ namespace com.rentarix.arena.protocol {
           foreach (int element in ParametersList) {
             dataSize += pb::CodedOutputStream.ComputeInt32SizeNoTag(element);
           }
-          memoizedSerializedSize += dataSize;
+          size += dataSize;
           // For example, parameters {5, 300} take 1 + 2 data bytes plus 2 tag bytes, so 5 bytes.
           // An empty list adds 0.
-          memoizedSerializedSize += 1 * parameters_.Count;
+          size += 1 * parameters_.Count;
         }
-        this.memoizedSerializedSize = memoizedSerializedSize;
-        return memoizedSerializedSize;
+        memoizedSerializedSize = size;
+        return size;
       }
     }
     

@@ -1006,8 +1006,8 @@ namespace com.rentarix.arena.protocol {
                 case 8: {
                   object unknown;
                   pb::IEnumLite enum_value = null;
-                  pb::EnumLiteMap<global::com.rentarix.arena.protocol.SingleFigureCriterionType> enum_lite = new pb::EnumLiteMap<global::com.rentarix.arena.protocol.SingleFigureCriterionType>();
-                  if (input.ReadEnum(ref enum_value, out unknown, enum_lite)) {
+                  pb::EnumLiteMap<global::com.rentarix.arena.protocol.SingleFigureCriterionType> map = new pb::EnumLiteMap<global::com.rentarix.arena.protocol.SingleFigureCriterionType>();
+                  if (input.ReadEnum(ref enum_value, out unknown, map)) {
                     result.type_ = (global::com.rentarix.arena.protocol.SingleFigureCriterionType) enum_value.Number;
                     result.hasType = true;
                   }

@@ -387,10 +387,10 @@ namespace com.rentarix.arena.protocol {
             case 24: {
               object unknown;
               pb::IEnumLite enumValue = null;
-              pb::EnumLiteMap<global::com.rentarix.arena.protocol.Side> mappedEnums = new pb::EnumLiteMap<global::com.rentarix.arena.protocol.Side>();
+              pb::EnumLiteMap<global::com.rentarix.arena.protocol.Side> map = new pb::EnumLiteMap<global::com.rentarix.arena.protocol.Side>();
               // Only numbers defined in Side set the field. Any other number leaves side_ and
               // hasSide as they were.
-              if (input.ReadEnum(ref enumValue, out unknown, mappedEnums)) {
+              if (input.ReadEnum(ref enumValue, out unknown, map)) {
                 result.side_ = (global::com.rentarix.arena.protocol.Side) enumValue.Number;
                 result.hasSide = true;
               } else if(unknown is int) {

@@ -436,10 +436,10 @@ namespace com.rentarix.arena.protocol {
             case 40: {
               object unknown;
               pb::IEnumLite enum_lite = null;
-              pb::IEnumLiteMap internal_value_map = new pb::EnumLiteMap<global::com.rentarix.arena.protocol.TriggerType>();
+              pb::IEnumLiteMap map = new pb::EnumLiteMap<global::com.rentarix.arena.protocol.TriggerType>();
               // A number outside TriggerType is dropped, and hasTriggerType keeps whatever it had
               // before.
-              if(input.ReadEnum(ref enum_lite, out unknown, internal_value_map)) {
+              if(input.ReadEnum(ref enum_lite, out unknown, map)) {
                 result.triggerType_ = (global::com.rentarix.arena.protocol.TriggerType) enum_lite.Number;
                 result.hasTriggerType = true;
               } else if(unknown is int) {

@@ -729,10 +729,10 @@ namespace com.rentarix.krosmoz.data {
             case 16: {
               object unknown;
               pb::IEnumLite enum_value = null;
-              pb::EnumLiteMap<global::com.rentarix.krosmoz.data.FigureQuality> mappedValues = new pb::EnumLiteMap<global::com.rentarix.krosmoz.data.FigureQuality>();
+              pb::EnumLiteMap<global::com.rentarix.krosmoz.data.FigureQuality> map = new pb::EnumLiteMap<global::com.rentarix.krosmoz.data.FigureQuality>();
               // A number that is not a known FigureQuality is dropped. Both figureQuality_ and
               // hasFigureQuality keep their previous values.
-              if (input.ReadEnum(ref enum_value, out unknown, mappedValues)) {
+              if (input.ReadEnum(ref enum_value, out unknown, map)) {
                 result.figureQuality_ = (global::com.rentarix.krosmoz.data.FigureQuality) enum_value.Number;
                 result.hasFigureQuality = true;
               } else if (unknown is int) {
@@ -762,10 +762,10 @@ namespace com.rentarix.krosmoz.data {
             case 64: {
               object unknown;
               pb::IEnumLite enum_value = null;
-              pb::EnumLiteMap<global::com.rentarix.krosmoz.data.Universe> mappedValues = new pb::EnumLiteMap<global::com.rentarix.krosmoz.data.Universe>();
+              pb::EnumLiteMap<global::com.rentarix.krosmoz.data.Universe> map = new pb::EnumLiteMap<global::com.rentarix.krosmoz.data.Universe>();
               // An unknown Universe number is dropped the same way, and the previous value and
               // flag are kept.
-              if (input.ReadEnum(ref enum_value, out unknown, mappedValues)) {
+              if (input.ReadEnum(ref enum_value, out unknown, map)) {
                 result.universe_ = (global::com.rentarix.krosmoz.data.Universe) enum_value.Number;
                 result.hasUniverse = true;
               } else if (unknown is int) {
