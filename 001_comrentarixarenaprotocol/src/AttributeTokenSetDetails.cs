@@ -1,7 +1,6 @@
 using pb = global::Google.ProtocolBuffers;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using pbc = global::Google.ProtocolBuffers.Collections;
-using pbio = global::System.IO;
 using scg = global::System.Collections.Generic;
 namespace com.rentarix.arena.protocol {
 
@@ -188,16 +187,16 @@ namespace com.rentarix.arena.protocol {
     public static AttributeTokenSetDetails ParseFrom(byte[] data, pb::ExtensionRegistry extensionRegistry) {
       return CreateBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
     }
-    public static AttributeTokenSetDetails ParseFrom(pbio::Stream input) {
+    public static AttributeTokenSetDetails ParseFrom(global::System.IO.Stream input) {
       return CreateBuilder().MergeFrom(input).BuildParsed();
     }
-    public static AttributeTokenSetDetails ParseFrom(pbio::Stream input, pb::ExtensionRegistry extensionRegistry) {
+    public static AttributeTokenSetDetails ParseFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
       return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
     }
-    public static AttributeTokenSetDetails ParseDelimitedFrom(pbio::Stream input) {
+    public static AttributeTokenSetDetails ParseDelimitedFrom(global::System.IO.Stream input) {
       return CreateBuilder().MergeDelimitedFrom(input).BuildParsed();
     }
-    public static AttributeTokenSetDetails ParseDelimitedFrom(pbio::Stream input, pb::ExtensionRegistry extensionRegistry) {
+    public static AttributeTokenSetDetails ParseDelimitedFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
       return CreateBuilder().MergeDelimitedFrom(input, extensionRegistry).BuildParsed();
     }
     public static AttributeTokenSetDetails ParseFrom(pb::ICodedInputStream input) {

@@ -1,4 +1,3 @@
-using pro = global::Google.ProtocolBuffers;
 using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using scg = global::System.Collections.Generic;

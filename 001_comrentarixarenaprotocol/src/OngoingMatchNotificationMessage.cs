@@ -2,8 +2,6 @@ using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
-using sys = global::System;
-using stt = global::System.Text;
 namespace com.rentarix.arena.protocol {
   /// <summary>
   /// Immutable arena message telling a player that a match of a given type is in progress. Its
