@@ -12,6 +12,7 @@
 #define EXPORT __attribute__((visibility("default")))
 #define NAME_LEN 64
 #define MAX_STATS 64
+#define MAX_ACHIEVEMENTS 64
 #define MAX_EVENTS 256
 #define MAX_LISTENERS 256
 #define MAX_ORDERS 32
@@ -50,7 +51,7 @@ static uint64_t user_id, rng;
 static uint32_t tickets_issued;
 static stat_t stats[MAX_STATS];
 static int n_stats;
-static achievement_t achievements[MAX_STATS];
+static achievement_t achievements[MAX_ACHIEVEMENTS];
 static int n_achievements;
 static event_t queue[MAX_EVENTS];
 static int n_queued;
@@ -94,7 +95,7 @@ static void dispatch(event_t *ev) {
 EXPORT unsigned int CSharp_SteamAPI_Init(void) {
   pthread_mutex_lock(&mu);
   if (!initialized) {
-    /* The stand-in account number is the local user's; the high word marks it as an individual account. */
+    /* The stand-in account number is the local user's; the high word holds instance 1. */
     user_id = ((uint64_t)1 << 32) | (uint32_t)(getuid() + 1);
     rng = ((uint64_t)time(NULL) << 20) ^ (uint64_t)getpid() ^ 0x9E3779B97F4A7C15ULL;
     initialized = 1;
@@ -183,7 +184,7 @@ static achievement_t *find_achievement(const char *name, int create) {
   if (!valid_name(name)) return NULL;
   for (int i = 0; i < n_achievements; i++)
     if (strcmp(achievements[i].name, name) == 0) return &achievements[i];
-  if (!create || n_achievements == MAX_STATS) return NULL;
+  if (!create || n_achievements == MAX_ACHIEVEMENTS) return NULL;
   achievement_t *a = &achievements[n_achievements++];
   memset(a, 0, sizeof *a);
   strcpy(a->name, name);
