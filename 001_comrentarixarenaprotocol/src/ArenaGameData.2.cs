@@ -204,7 +204,7 @@ namespace com.rentarix.arena.protocol {
           PhaseChangeDetails original = result;
           result = new PhaseChangeDetails();
           // Cleared before MergeFrom(original) because MergeFrom calls PrepareBuilder again.
-          // Setting the flag first stops that call from copying again and recursing without end.
+          // Clearing the flag first stops that call from copying again and recursing without end.
           resultIsReadOnly = false;
           MergeFrom(original);
         }

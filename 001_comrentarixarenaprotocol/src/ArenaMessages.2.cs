@@ -347,7 +347,7 @@ namespace com.rentarix.arena.protocol {
   }
   
   /// <summary>
-  /// Values are sent numerically. Entries are not grouped by number, for example 49 and 56–57 sit
+  /// Values are sent numerically. Entries are not grouped by category, for example 49 and 56–57 sit
   /// among other series, so new ids take the next free number.
   /// </summary>
   public enum AchievementIds {

@@ -317,7 +317,7 @@ namespace com.rentarix.arena.protocol {
         get { return PrepareBuilder().effects_; }
       }
       public int EffectsCount {
-        // A read only, so there is no need to make a writable copy.
+        // Only reads, so no writable copy is needed.
         get { return result.EffectsCount; }
       }
       public global::com.rentarix.arena.protocol.SpellEffect GetEffects(int index) {

@@ -264,8 +264,7 @@ namespace com.rentarix.arena.protocol {
     }
     #region MessageLite methods
     /// <summary>
-    /// Parses through a fresh builder. BuildParsed produces the message from whatever fields were
-    /// read.
+    /// Parses through a fresh builder. BuildParsed throws when a required field was not read.
     /// </summary>
     public static AttributeEffect ParseFrom(pb::ByteString data) {
       return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();

@@ -343,7 +343,7 @@ namespace com.rentarix.arena.protocol
         string field_name;
         while (input.ReadTag(out tag, out field_name)) {
           // A reader that identifies fields by name reports tag 0 together with a name. The name
-          // is mapped back to a numeric tag. Names not in the table are kept as unknown fields.
+          // is mapped back to a numeric tag. Names not in the table are skipped as unknown fields.
           if(tag == 0 && field_name != null) {
             int field_ordinal = global::System.Array.BinarySearch(_consecutiveVictoriesKrozRewardDataFieldNames, field_name, global::System.StringComparer.Ordinal);
             if(field_ordinal >= 0)

@@ -195,7 +195,7 @@ namespace com.rentarix.arena.protocol {
         get { return this; }
       }
       /// <summary>
-      /// Same copy-on-write rule as the builder above: the shared or built instance is never
+      /// Copy-on-write: the shared or built instance is never
       /// changed in place. The flag is cleared before the merge so the merge does not copy again.
       /// </summary>
       private CriterionAtom PrepareBuilder() {

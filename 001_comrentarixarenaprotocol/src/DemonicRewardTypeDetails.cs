@@ -272,7 +272,7 @@ namespace com.rentarix.arena.protocol {
         string field_name;
         while (input.ReadTag(out tag, out field_name)) {
           // Some readers report a field name with tag 0 instead of a numeric tag. The name is
-          // mapped to its tag, and an unknown name is kept as an unknown field.
+          // mapped to its tag, and an unknown name is skipped as an unknown field.
           if(tag == 0 && field_name != null) {
             int field_ordinal = global::System.Array.BinarySearch(_demonicRewardTypeDetailsFieldNames, field_name, global::System.StringComparer.Ordinal);
             if(field_ordinal >= 0)

@@ -278,7 +278,7 @@ namespace com.rentarix.arena.protocol {
     }
     
       /// <summary>
-      /// Prints every field whether or not set; PrintField receives the presence flag to decide.
+      /// Prints only the set fields; PrintField receives the presence flag to decide.
       /// </summary>
       public override void PrintTo(global::System.IO.TextWriter writer) {
         PrintField("id", hasId, id_, writer);

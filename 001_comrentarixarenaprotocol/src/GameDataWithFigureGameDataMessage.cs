@@ -307,7 +307,7 @@ namespace com.rentarix.arena.protocol {
             }
             default: {
               // An end-group tag ends this message when it is read as a nested group; any other
-              // unknown tag is preserved as an unknown field.
+              // unknown tag is skipped as an unknown field.
               if (pb::WireFormat.IsEndGroupTag(tag)) {
                 return this;
               }

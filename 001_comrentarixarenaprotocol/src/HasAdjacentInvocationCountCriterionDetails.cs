@@ -9,7 +9,7 @@ namespace com.rentarix.arena.protocol {
     private HasAdjacentInvocationCountCriterionDetails() { }
     private static readonly HasAdjacentInvocationCountCriterionDetails defaultInstance = new HasAdjacentInvocationCountCriterionDetails().MakeReadOnly();
     /// <summary>
-    /// Kept in ordinal order ("comparison" before "invocation") because the parser at 241 looks
+    /// Kept in ordinal order ("comparison" before "invocation") because the parser looks
     /// names up with an ordinal binary search. The tags array pairs with it by index.
     /// </summary>
     private static readonly string[] _hasAdjacentInvocationCountCriterionDetailsFieldNames = new string[] { "comparison", "invocation" };

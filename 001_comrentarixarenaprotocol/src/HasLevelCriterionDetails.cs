@@ -262,7 +262,7 @@ namespace com.rentarix.arena.protocol {
         string field_name;
         while (input.ReadTag(out tag, out field_name)) {
           // A zero tag that arrives with a name comes from input that names its fields. The name
-          // is mapped to its binary tag, and unknown names are kept as unknown fields.
+          // is mapped to its binary tag, and unknown names are skipped as unknown fields.
           if(tag == 0 && field_name != null) {
             int field_ordinal = global::System.Array.BinarySearch(_hasLevelCriterionDetailsFieldNames, field_name, global::System.StringComparer.Ordinal);
             if(field_ordinal >= 0)

@@ -262,7 +262,7 @@ namespace com.rentarix.arena.protocol {
         string field_name;
         while (input.ReadTag(out tag, out field_name)) {
           // A tag of 0 paired with a name comes from input that identifies fields by name. A known
-          // name becomes its binary tag; an unknown one is stored as an unknown field.
+          // name becomes its binary tag; an unknown one is skipped as an unknown field.
           if(tag == 0 && field_name != null) {
             int field_ordinal = global::System.Array.BinarySearch(_hasRelativeLevelCriterionDetailsFieldNames, field_name, global::System.StringComparer.Ordinal);
             if(field_ordinal >= 0)

@@ -205,8 +205,7 @@ namespace com.rentarix.arena.protocol {
     }
     #region Static Methods
     public static KrozRewardData ParseFrom(pb::ByteString data) {
-      // Every overload builds through BuildParsed, and the cast is needed because MergeFrom
-      // returns the base builder type.
+      // Every overload builds through BuildParsed.
       return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
     }
     public static KrozRewardData ParseFrom(pb::ByteString data, pb::ExtensionRegistry extensionRegistry) {

@@ -380,7 +380,7 @@ namespace com.rentarix.arena.protocol {
         string field_name;
         while (input.ReadTag(out tag, out field_name)) {
           // A zero tag with a field name means the input identifies fields by name. The name is
-          // mapped back to its numeric tag, and an unrecognised name is kept as an unknown field.
+          // mapped back to its numeric tag, and an unrecognised name is skipped as an unknown field.
           if(tag == 0 && field_name != null) {
             int field_ordinal = global::System.Array.BinarySearch(_leagueFieldNames, field_name, global::System.StringComparer.Ordinal);
             if(field_ordinal >= 0)

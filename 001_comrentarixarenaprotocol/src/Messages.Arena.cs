@@ -9,8 +9,8 @@ namespace com.rentarix.arena.protocol {
   public sealed class ArenaGameData : pb::GeneratedMessageLite<ArenaGameData, ArenaGameData.Builder> {
     private ArenaGameData() { }
     /// <summary>
-    /// The shared empty instance is frozen at once. Builders and the Ladder and KrozRewards getters
-    /// hand it out, so it must never be mutated.
+    /// The shared empty instance is frozen at once. Builders hand it out, so it must never be
+    /// mutated.
     /// </summary>
     private static readonly ArenaGameData defaultInstance = new ArenaGameData().MakeReadOnly();
     
@@ -666,7 +666,7 @@ namespace com.rentarix.arena.protocol {
             }
             default: {
               // An end-group tag closes an enclosing group, so control returns to the caller
-              // without consuming anything more. Any other unmatched tag is kept as unknown.
+              // without consuming anything more. Any other unmatched tag is skipped as unknown.
               if (pb::WireFormat.IsEndGroupTag(tag)) {
                 return this;
               }

@@ -291,7 +291,7 @@ namespace com.rentarix.arena.protocol {
         string field_name;
         while (input.ReadTag(out tag, out field_name)) {
           // Some inputs identify a field by name and report tag 0. The name is then mapped to its
-          // numeric tag, so both forms reach the same case below. An unmatched name is kept as an
+          // numeric tag, so both forms reach the same case below. An unmatched name is skipped as an
           // unknown field.
           if(tag == 0 && field_name != null) {
             int field_ordinal = global::System.Array.BinarySearch(_placementMessageFieldNames, field_name, global::System.StringComparer.Ordinal);

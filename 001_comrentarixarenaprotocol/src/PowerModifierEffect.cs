@@ -6,8 +6,7 @@ namespace com.rentarix.arena.protocol {
   public sealed class PowerModifierEffect : pb::GeneratedMessageLite<PowerModifierEffect, PowerModifierEffect.Builder> {
     private PowerModifierEffect() { }
     /// <summary>
-    /// Shared empty instance used as the builder's starting point and as the fallback for an unset
-    /// valueExpr.
+    /// Shared empty instance used as the builder's starting point.
     /// </summary>
     private static readonly PowerModifierEffect defaultInstance = new PowerModifierEffect().MakeReadOnly();
     private static readonly string[] _powerModifierEffectFieldNames = new string[] { "valueExpr" };

@@ -444,7 +444,7 @@ namespace com.rentarix.arena.protocol
             }
             default: {
               // An end-group tag ends this message when it is parsed as a group. Other unknown
-              // tags are kept through ParseUnknownField.
+              // tags are skipped through ParseUnknownField.
               if (pb::WireFormat.IsEndGroupTag(tag)) {
                 return this;
               }

@@ -170,8 +170,8 @@ namespace com.rentarix.arena.protocol {
     }
     
     public override int GetHashCode() {
-      // Only fields that are present are XORed in. An absent field and a present zero therefore
-      // hash differently, matching Equals.
+      // Only fields that are present are XORed in. A present zero XORs in 0, so it hashes like an
+      // absent field even though Equals tells them apart.
       int hash = GetType().GetHashCode();
       if (hasFigureId) hash ^= figureId_.GetHashCode();
       if (hasSpellId) hash ^= spellId_.GetHashCode();

@@ -312,7 +312,7 @@ namespace com.rentarix.arena.protocol {
         string field_name;
         while (input.ReadTag(out tag, out field_name)) {
           // A tag of 0 with a field name comes from readers that identify fields by name. The name
-          // is mapped back to its numeric tag, and an unknown name is kept as an unknown field.
+          // is mapped back to its numeric tag, and an unknown name is skipped as an unknown field.
           if(tag == 0 && field_name != null) {
             int field_ordinal = global::System.Array.BinarySearch(_spellCastParameterDataFieldNames, field_name, global::System.StringComparer.Ordinal);
             if(field_ordinal >= 0)
@@ -328,7 +328,7 @@ namespace com.rentarix.arena.protocol {
             }
             default: {
               // An end-group tag ends this message when it is read as a group. Any other unknown
-              // tag is kept rather than dropped.
+              // tag is skipped, not kept.
               if (pb::WireFormat.IsEndGroupTag(tag)) {
                 return this;
               }

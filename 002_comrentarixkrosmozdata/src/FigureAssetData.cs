@@ -39,7 +39,7 @@ namespace com.rentarix.krosmoz.data {
     public const int AssetTypeFieldNumber = 1;
     private bool hasAssetType;
     /// <summary>
-    /// TURN_ISO_1S is only the value returned while HasAssetType is false. It is never written.
+    /// TURN_ISO_1S is the value returned while HasAssetType is false.
     /// </summary>
     private global::com.rentarix.krosmoz.data.AssetType assetType_ = global::com.rentarix.krosmoz.data.AssetType.TURN_ISO_1S;
     public bool HasAssetType {

@@ -113,7 +113,7 @@ namespace com.rentarix.krosmoz.data {
     }
 
     static FigureTypeData() {
-            // Reading the Descriptor property runs KrosmozData's static initialization before this
+            // Reading the Descriptor field runs KrosmozData's static initialization before this
             // type is used. The comparison result itself is discarded.
             object.ReferenceEquals(global::com.rentarix.krosmoz.data.KrosmozData.Descriptor, null);
     }

@@ -21,7 +21,7 @@ namespace com.rentarix.krosmoz.collection.protocol {
     #region Construction initializers
     static KrosmozCollectionData() {
       // Always null. Reading this field runs the static constructor, which is all
-      // CraftResponseMessage relies on.
+      // PlayerFigureData and PlayerFigureCollectionData rely on.
       Descriptor = null;
     }
     #endregion

@@ -20,7 +20,7 @@ namespace com.rentarix.krosmoz.collection.protocol {
     /// </summary>
     private static readonly uint[] _playerFigureCollectionDataFieldTags = new uint[] { 10, 16 };
     static PlayerFigureCollectionData() {
-      // Reading this static property makes the descriptor class's type initializer run before this
+      // Reading this static field makes the descriptor class's type initializer run before this
       // message is used.
       object.ReferenceEquals(global::com.rentarix.krosmoz.collection.protocol.KrosmozCollectionData.Descriptor, null);
     }

@@ -441,7 +441,7 @@ namespace com.pelnerix.unity.framework.protocol.common {
         string field_name;
         while (input.ReadTag(out tag, out field_name)) {
           // Tag 0 together with a field name means the input identified the field by name instead
-          // of by number. The name is mapped back to its tag. An unrecognised name is kept as an
+          // of by number. The name is mapped back to its tag. An unrecognised name is skipped as an
           // unknown field.
           if(tag == 0 && field_name != null) {
             // _accountInformationDataFieldNames is sorted by ordinal string order, and this binary

@@ -422,7 +422,7 @@ namespace com.pelnerix.unity.framework.protocol.common {
         string field_name;
         while (input.ReadTag(out tag, out field_name)) {
           // A zero tag that comes with a name means the input identified the field by name, not by
-          // number. The name is turned into its numeric tag, and unknown names are kept as unknown
+          // number. The name is turned into its numeric tag, and unknown names are skipped as unknown
           // fields.
           if(tag == 0 && field_name != null) {
             // Ordinal comparison must match the order of the names array, otherwise the search can
