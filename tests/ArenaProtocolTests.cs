@@ -51,12 +51,12 @@ namespace Tests {
         .Build();
       EffectData effect = EffectData.CreateBuilder().SetType(EffectType.MOVEMENT)
         .SetSpellUsageDetails(SpellUsageDetails.CreateBuilder().SetFigureId(3).SetSpellId(40)).Build();
-      CriterionData notTagged = CriterionData.CreateBuilder().SetType(CriterionType.NOT).SetNotCriterion(NotCriterionDetails.CreateBuilder()
+      CriterionData notEnoughKamas = CriterionData.CreateBuilder().SetType(CriterionType.NOT).SetNotCriterion(NotCriterionDetails.CreateBuilder()
         .SetCriterion(CriterionData.CreateBuilder().SetType(CriterionType.APPLY_SINGLE_FIGURE_CRITERION_ON_CASTER)
-          .SetSingleFigureCriterion(SingleFigureCriterionData.CreateBuilder().SetType(SingleFigureCriterionType.HAS_LEVEL)
+          .SetSingleFigureCriterion(SingleFigureCriterionData.CreateBuilder().SetType(SingleFigureCriterionType.HAS_KAMAS)
             .SetHasKamaCriterion(HasKamasCriterionDetails.CreateBuilder().SetComparison(AtLeast(4)))))).Build();
       CriterionData criterion = CriterionData.CreateBuilder().SetType(CriterionType.AND).SetAndCriterion(AndCriterionDetails.CreateBuilder()
-        .AddCriteriaList(notTagged).AddCriteriaList(CriterionData.CreateBuilder().SetType(CriterionType.IS_ONESELF))).Build();
+        .AddCriteriaList(notEnoughKamas).AddCriteriaList(CriterionData.CreateBuilder().SetType(CriterionType.IS_ONESELF))).Build();
       Expr identity = Expr.CreateBuilder().SetForm(Expr.Types.Form.LAMBDA)
         .SetFunc(FuncExpr.CreateBuilder().AddParameters("x").SetBody(Variable("x"))).Build();
       Expr expression = Expr.CreateBuilder().SetForm(Expr.Types.Form.APPLICATION)
